@@ -1,0 +1,24 @@
+namespace CardDtlsInqGenerator {
+    using System.Xml.Serialization;
+    
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    [System.Xml.Serialization.XmlRootAttribute("MFPendingOrdsList", Namespace="http://www.galdatec.com", IsNullable=false)]
+    public class MFPendingOrdsList_Type {
+        
+        private MFPendingOrdInfo_Type mFPendingOrdInfoField;
+        
+        public MFPendingOrdInfo_Type MFPendingOrdInfo {
+            get {
+                return this.mFPendingOrdInfoField;
+            }
+            set {
+                this.mFPendingOrdInfoField = value;
+            }
+        }
+    }
+}
