@@ -1,6 +1,7 @@
 using System;
 using System.Xml;
 using System.Xml.Serialization;
+using BDE_CardDtlsInq_Req_Service;
 
 
 

@@ -9,6 +9,7 @@
 // ------------------------------------------------------------------------------
 
 using System.Xml.Serialization;
+using CardDtlsInqGenerator;
 
 
 [System.SerializableAttribute()]

@@ -1,6 +1,7 @@
 #pragma warning disable 1591
 
 using System.Xml.Serialization;
+using com.galdatec.mib.xml;
 
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

@@ -3,6 +3,8 @@ using System.CodeDom.Compiler;
 using System.ComponentModel;
 using System.Diagnostics;
 using System.Xml.Serialization;
+using BDE_CardDtlsInq_Req_Service;
+using GeneratedNameSpace.StamensServices;
 
 namespace CardDtlsInqGenerator
 {
@@ -412,5 +414,79 @@ namespace CardDtlsInqGenerator
 
         [XmlIgnore]
         public bool COBFlgSpecified { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    [XmlRoot("Inq", Namespace = "http://www.galdatec.com", IsNullable = false)]
+    public partial class Inq_Type
+    {
+        public Inq_Type()
+        {
+        }
+
+        public string InqRef { get; set; }
+        public TnxsList_Type TnxsListType { get; set; }
+        public string Reference { get; set; }
+        public xIdTyps_Type IdTypsList { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    public class TnxsList_Type
+    {
+        [XmlElement("TnxCode")]
+        public string[] TnxCode { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    public class xIdTyps_Type
+    {
+        [XmlElement("IdType")]
+        public xIdType_typ[] IdType { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    public class xIdType_typ
+    {
+        public xIdType_Type Value { get; set; }
+        public xIdTyp_Type IdTyp { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [DebuggerStepThrough]
+    [DesignerCategory("code")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    public class xIdType_Type
+    {
+        public string Item { get; set; }
+        public string IDCountryCode { get; set; }
+    }
+
+    [Serializable]
+    [GeneratedCode("xsd", "2.0.50727.3038")]
+    [XmlType(Namespace = "http://www.galdatec.com")]
+    public enum xIdTyp_Type
+    {
+        [XmlEnum("2")]
+        Item2 = 2,
+
+        [XmlEnum("4")]
+        Item4 = 4,
     }
 }

@@ -1,5 +1,6 @@
 namespace CardDtlsInqGenerator {
     using System.Xml.Serialization;
+    using com.galdatec.mib.xml;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]

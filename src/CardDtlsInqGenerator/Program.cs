@@ -1,6 +1,4 @@
-using _163Generator;
 using System;
-using _163Http;
 using System.Linq;
 
 namespace CardDtlsInqGenerator
@@ -18,6 +16,10 @@ namespace CardDtlsInqGenerator
                 {
                     var query = CommonTools.FileToString(args[5].Replace("$APP_ROOT$", "."));
                     new Request().Generate(args[0], query, DateTime.Parse(args[1]), DateTime.Parse(args[2]));
+                }
+                else
+                {
+                    new Response().LogResults();
                 }
             }
         }

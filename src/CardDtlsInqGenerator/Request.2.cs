@@ -57,7 +57,6 @@ namespace CardDtlsInqGenerator
 
                     var TnxsList = new TnxsList_Type() { TnxCode = new String[] { "039", "047" } };
 
-                    // The reference passed in is overwritten by the CIF in the initializer.
                     Inq_Type Inquiry = new Inq_Type(recordNum + "", TnxsList, inqFlds[0], fromDate, toDate)
                     {
                         Reference = reader["CIF"].ToString(),

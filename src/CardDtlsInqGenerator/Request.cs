@@ -1,5 +1,4 @@
 using System;
-using _163Generator;
 
 namespace CardDtlsInqGenerator
 {

@@ -1,4 +1,3 @@
-using _163Generator;
 using System.Collections.Generic;
 using System.IO;
 using System.Xml;

@@ -1,4 +1,3 @@
-using _163Generator;
     using EvlevexDBProcessor;
 using System;
 using System.Xml.Serialization;

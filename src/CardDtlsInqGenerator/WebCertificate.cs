@@ -18,7 +18,7 @@ namespace CardDtlsInqGenerator
 
         private static string getFile()
         {
-            return System.IO.Path.GetFullPath(".\\mutual_tls_client.pfx");
+            return System.IO.Path.GetFullPath("mutual_tls_client.pfx");
         }
     }
 }

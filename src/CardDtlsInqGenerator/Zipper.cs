@@ -12,7 +12,7 @@ namespace CardDtlsInqGenerator
         /// </summary>
         public String WriteFile(String filename, String doc)
         {
-            System.IO.File.WriteAllText(CommonTools.AppRoot + @"\" + filename, doc);
+            System.IO.File.WriteAllText(Path.Combine(CommonTools.AppRoot, filename), doc);
             return filename;
         }
         public String CreateZip(String filepath)
@@ -21,7 +21,7 @@ namespace CardDtlsInqGenerator
             {
                 using (ZipArchive archive = new ZipArchive(zipToOpen, ZipArchiveMode.Create))
                 {
-                    archive.CreateEntryFromFile(CommonTools.AppRoot + @"\" + "new.txt", filepath);
+                    archive.CreateEntryFromFile(Path.Combine(CommonTools.AppRoot, "new.txt"), filepath);
                     return "new.zip";
                 }
             }
@@ -55,20 +55,20 @@ namespace CardDtlsInqGenerator
 
             foreach (var file in CommonTools.OldFiles)
             {
-                DateTime time = Directory.GetCreationTime(String.Concat(zipRoot, @"\", file));
+                DateTime time = Directory.GetCreationTime(Path.Combine(zipRoot, file));
 
                 // Deletes listed files created more than five days ago, measured in local time,
                 // not Riyadh time.
                 if (time.AddDays(5) < DateTime.Now)
                 {
-                    File.Delete(zipRoot + @"\" + file);
+                    File.Delete(Path.Combine(zipRoot, file));
                 }
             }
 
             // Two runs in the same second share this name, and FileMode.Create overwrites the
             // earlier archive.
             var fileNameZip = "sample-user-" + currentDateTime + ".xml.zip";
-            var zipPath = CommonTools.GenerationPath + @"\" + fileNameZip;
+            var zipPath = Path.Combine(CommonTools.GenerationPath, fileNameZip);
 
             //Start the archiving process
             using (FileStream zipToOpen = new FileStream(zipPath, FileMode.Create))
@@ -80,8 +80,7 @@ namespace CardDtlsInqGenerator
                 }
             }
 
-            // Returns the source XML path, not the zip path.
-            return fileName;
+            return zipPath;
         }
     }
 }

@@ -1,4 +1,5 @@
 namespace Schemas {
+    using com.galdatec.mib.xml;
     
     
     /// <remarks/>
@@ -1750,5 +1751,23 @@ namespace Schemas {
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
     [System.Xml.Serialization.XmlRootAttribute("BenChrctrstcInfo", Namespace="http://www.galdatec.com", IsNullable=false)]
     public partial class BenChrctrstcInfoRestrict_Type : ChrctrstcInfo_Type {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class AdhocBen_Type : BenRec_Type {
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdatec.com")]
+    public partial class AffltdAcctInfo_Type : AffltdAcctDtls_Type {
     }
 }

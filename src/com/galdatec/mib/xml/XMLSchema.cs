@@ -1,5 +1,6 @@
 namespace com.galdatec.mib.xml {
     using System.Xml.Serialization;
+    using Schemas;
 
     [System.CodeDom.Compiler.GeneratedCodeAttribute("xsd", "2.0.50727.3038")]
     [System.SerializableAttribute()]
