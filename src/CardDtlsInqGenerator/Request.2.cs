@@ -22,7 +22,7 @@ namespace CardDtlsInqGenerator
 
             CreditRptRqMsg_Type[] rqMsgs;
 
-            DbDataReader reader = dbContext.GetLocalDatabaseData(query);
+            using DbDataReader reader = dbContext.GetLocalDatabaseData(query);
 
             Debug.WriteLine("Get " + DbName + " data...");
 
@@ -45,7 +45,7 @@ namespace CardDtlsInqGenerator
                     var IDTypeNme = ((string)reader["IDTypeNme"]).Trim();
 
                     // Any ID type other than "2" or "4" leaves inqFlds empty, so inqFlds[0] throws
-                    // and the row is skipped, though the counters were already raised.
+                    // and the row is skipped.
                     if (IDTypeNme.Trim().Equals("2"))
                     {
                         inqFlds.Add(InqFlds_Type.CsmrInfo);
@@ -80,6 +80,9 @@ namespace CardDtlsInqGenerator
                 {
                     Debug.WriteLine(e.Message);
                     Debug.WriteLine(e.StackTrace);
+                    // A skipped row takes back its number and its place in the batch.
+                    recordNum--;
+                    recordCount--;
                 }
             }
             // Flushes the last partial batch; with no rows at all no message is added and an empty

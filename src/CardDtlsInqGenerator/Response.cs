@@ -36,11 +36,11 @@ namespace CardDtlsInqGenerator
                 {
                     var cifItem = pnode["ReportWrp"]["ReportContent"]["CsmrInfo"];
                     var establishItem = pnode["ReportWrp"]["ReportContent"]["EstablInfo"];
-                    // Both CsmrInfo and EstablInfo must be present in every parser entry, or this
-                    // throws.
-                    var nameValue = cifItem["NameText"].InnerText;
-                    var NationalIDValue = cifItem["NatlIDText"].InnerText;
-                    var establishNameValue = establishItem["EstablNameText"].InnerText;
+                    // An entry holds CsmrInfo, EstablInfo or both; the fields of a missing one are
+                    // stored empty.
+                    var nameValue = cifItem?["NameText"].InnerText ?? "";
+                    var NationalIDValue = cifItem?["NatlIDText"].InnerText ?? "";
+                    var establishNameValue = establishItem?["EstablNameText"].InnerText ?? "";
 
                     var trav = new Trav()
                     {

@@ -10,9 +10,9 @@ namespace CardDtlsInqGenerator.Tests
     {
         private static string Parser(string name, string nationalId, string establishment)
         {
+            var csmrInfo = name == null ? "" : "<CsmrInfo><NameText>" + name + "</NameText><NatlIDText>" + nationalId + "</NatlIDText></CsmrInfo>";
             var establInfo = establishment == null ? "" : "<EstablInfo><EstablNameText>" + establishment + "</EstablNameText></EstablInfo>";
-            return "<Parser><ReportWrp><ReportContent><CsmrInfo><NameText>" + name + "</NameText><NatlIDText>" + nationalId
-                + "</NatlIDText></CsmrInfo>" + establInfo + "</ReportContent></ReportWrp></Parser>";
+            return "<Parser><ReportWrp><ReportContent>" + csmrInfo + establInfo + "</ReportContent></ReportWrp></Parser>";
         }
 
         private static ProgramRun Import(params string[] parsers)
@@ -54,12 +54,12 @@ namespace CardDtlsInqGenerator.Tests
         }
 
         [Fact]
-        public void EntryWithoutEstablInfoEndsTheImportAndStoresNoRow()
+        public void EntryWithOnlyCsmrInfoOrOnlyEstablInfoIsStoredWithTheOtherFieldsEmpty()
         {
-            var run = Import(Parser("Ahmed", "1012345678", "Harbi Trading"), Parser("Sara", "1023456789", null));
+            var run = Import(Parser("Sara", "1023456789", null), Parser(null, null, "Harbi Trading"));
 
-            Assert.NotEqual(0, run.ExitCode);
-            Assert.False(File.Exists(Path.Combine(run.Folder, "LocalDB.db")));
+            Assert.Equal(0, run.ExitCode);
+            Assert.Equal(new[] { "||Harbi Trading|CSMR", "1023456789|Sara||CSMR" }, StoredRows(run));
         }
     }
 }
