@@ -1,0 +1,42 @@
+using System;
+
+namespace CardDtlsInqGenerator
+{
+    public partial class Inq_Type
+    {
+        public InqFlds_Type InqFlds { set; get; }
+        public DateTime FromDate { set; get; }
+        public DateTime ToDate { set; get; }
+
+        /// <summary>
+        /// InqRef, TnxsListType and the other serialized members live in the other part of this
+        /// partial class.
+        /// </summary>
+        public Inq_Type(String Reference, TnxsList_Type TnxsListType, InqFlds_Type Request, DateTime fromDt, DateTime toDt)
+        {
+            this.InqRef = Reference;
+            this.TnxsListType = TnxsListType;
+            this.InqFlds = Request;
+
+            FromDate = fromDt;
+            ToDate = toDt;
+        }
+    }
+
+    /// <summary>
+    /// Only CsmrInfo and EstablInfo are chosen by the generator, from ID type "2" and "4".
+    /// </summary>
+    public enum InqFlds_Type
+    {
+        CsmrInfo,
+        AcctInfo,
+        DebtInfo,
+        SoleProprInfo,
+        EstablInfo,
+        PartnerInfo,
+        IndivPartnerInfo,
+        CsmrMngmtScrRes,
+        CsmrRiskRes,
+        CsmrPmtProfRes,
+    }
+}
