@@ -12,11 +12,11 @@ namespace CardDtlsInqGenerator
         /// InqRef, TnxsListType and the other serialized members live in the other part of this
         /// partial class.
         /// </summary>
-        public Inq_Type(String Reference, TnxsList_Type TnxsListType, InqFlds_Type Request, DateTime fromDt, DateTime toDt)
+        public Inq_Type(String InqRef, TnxsList_Type TnxsListType, InqFlds_Type InqFlds, DateTime fromDt, DateTime toDt)
         {
-            this.InqRef = Reference;
+            this.InqRef = InqRef;
             this.TnxsListType = TnxsListType;
-            this.InqFlds = Request;
+            this.InqFlds = InqFlds;
 
             FromDate = fromDt;
             ToDate = toDt;

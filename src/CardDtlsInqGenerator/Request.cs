@@ -26,7 +26,7 @@ namespace CardDtlsInqGenerator
 
             Debug.WriteLine("Get " + DbName + " data...");
 
-            var IdList = new List<CreditRptRqMsg_Type>();
+            var rqMsgList = new List<CreditRptRqMsg_Type>();
             var reqList = new List<Inq_Type>();
 
             int recordCount = 0;
@@ -71,7 +71,7 @@ namespace CardDtlsInqGenerator
                     {
                         Debug.WriteLine("Send batch");
                         // Resets recordNum to zero, so inquiry numbers restart in each batch.
-                        Send100Records(IdList, reqList, ref recordNum);
+                        SendBatch(rqMsgList, reqList, ref recordNum);
                         recordCount = 0;
                         numRec = new Random().Next(20, 50);
                     }
@@ -89,10 +89,10 @@ namespace CardDtlsInqGenerator
             // array is serialized.
             if (reqList.Count > 0)
             {
-                Build100Request(IdList, reqList, ref recordNum);
+                BuildRqMsg(rqMsgList, reqList, ref recordNum);
             }
 
-            rqMsgs = IdList.ToArray();
+            rqMsgs = rqMsgList.ToArray();
             var serializer = new Serializer();
             var Xml = serializer.Serialize(rqMsgs);
             var Zipper = new Zipper();
@@ -113,20 +113,20 @@ namespace CardDtlsInqGenerator
         /// Wraps the pending inquiries into one message, then clears the list and restarts
         /// numbering.
         /// </summary>
-        public void Build100Request(List<CreditRptRqMsg_Type> IdList, List<Inq_Type> reqList, ref ulong recordNum)
+        public void BuildRqMsg(List<CreditRptRqMsg_Type> rqMsgList, List<Inq_Type> reqList, ref ulong recordNum)
         {
-            var Id = new CreditRptRqMsg_Type()
+            var rqMsg = new CreditRptRqMsg_Type()
             {
                 Inq = reqList.ToArray()
             };
-            IdList.Add(Id);
+            rqMsgList.Add(rqMsg);
             reqList.Clear();
             recordNum = 0;
         }
 
-        public void Send100Records(List<CreditRptRqMsg_Type> IdList, List<Inq_Type> reqList, ref ulong recordNum)
+        public void SendBatch(List<CreditRptRqMsg_Type> rqMsgList, List<Inq_Type> reqList, ref ulong recordNum)
         {
-            Build100Request(IdList, reqList, ref recordNum);
+            BuildRqMsg(rqMsgList, reqList, ref recordNum);
         }
     }
 }

@@ -28,7 +28,7 @@ namespace CardDtlsInqGenerator
                 // NullReferenceException and aborts the whole run.
                 var rptTypeNode = node["ReportWrp"]["ReportHeader"]["ReportTyp"];
 
-                var str = rptTypeNode.InnerText;
+                var reportTyp = rptTypeNode.InnerText;
 
                 XmlNodeList xnList = node.SelectNodes("Parser");
 
@@ -47,7 +47,7 @@ namespace CardDtlsInqGenerator
                         NationalID = NationalIDValue,
                         Name = nameValue,
                         EstablishmentName = establishNameValue,
-                        ReportTyp = str
+                        ReportTyp = reportTyp
                     };
                     allTrav.Add(trav);
                 }
