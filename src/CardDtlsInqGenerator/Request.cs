@@ -30,14 +30,12 @@ namespace CardDtlsInqGenerator
             var reqList = new List<Inq_Type>();
 
             int recordCount = 0;
-            int totalRecords = 0;
             while (reader.Read())
             {
                 try
                 {
                     recordNum++;
                     recordCount++;
-                    totalRecords++;
 
                     var inqFlds = new List<InqFlds_Type>();
 
@@ -46,11 +44,11 @@ namespace CardDtlsInqGenerator
 
                     // Any ID type other than "2" or "4" leaves inqFlds empty, so inqFlds[0] throws
                     // and the row is skipped.
-                    if (IDTypeNme.Trim().Equals("2"))
+                    if (IDTypeNme.Equals("2"))
                     {
                         inqFlds.Add(InqFlds_Type.CsmrInfo);
                     }
-                    else if (IDTypeNme.Trim().Equals("4"))
+                    else if (IDTypeNme.Equals("4"))
                     {
                         inqFlds.Add(InqFlds_Type.EstablInfo);
                     }
@@ -96,7 +94,6 @@ namespace CardDtlsInqGenerator
             var serializer = new Serializer();
             var Xml = serializer.Serialize(rqMsgs);
             var Zipper = new Zipper();
-            String ZipPath = "";
 
             var fileName = "sample-user-" + DateTime.Now + ".xml";
             // Strips characters from the culture-formatted timestamp that are not allowed or
@@ -105,7 +102,7 @@ namespace CardDtlsInqGenerator
             fileName = fileName.Replace("+", "-");
             fileName = fileName.Replace("/", "-");
             String txtPath = Zipper.WriteFile(fileName, Xml);
-            ZipPath = Zipper.CreateFileZip(txtPath);
+            String ZipPath = Zipper.CreateFileZip(txtPath);
             Console.WriteLine(ZipPath);
         }
 

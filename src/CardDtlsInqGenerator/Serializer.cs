@@ -1,4 +1,3 @@
-    using EvlevexDBProcessor;
 using System;
 using System.Xml.Serialization;
 using System.Xml;

@@ -11,9 +11,7 @@ namespace CardDtlsInqGenerator
         /// </summary>
         public static X509Certificate2 getCertificate()
         {
-            var Certificate = new X509Certificate2(getFile());
-
-            return Certificate;
+            return new X509Certificate2(getFile());
         }
 
         private static string getFile()
